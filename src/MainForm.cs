@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
@@ -28,6 +29,8 @@ namespace PasswordsStorage
         private void MainForm_Load(object sender, EventArgs e)
         {
             LoginForm LoginDlg = null;
+            //Follow the rows of the bound table: Mono's DataGridView does not do it for them
+            ((CurrencyManager)BindingContext[PasswordsStorageDataSet, PasswordsStorageTable.TableName]).ListChanged += PasswordsStorageTable_ListChanged;
             //Verifico l'esistenza del file di registrazione
             string Mynumber = Registered();
             if (File.Exists(DataFileName))
@@ -62,9 +65,12 @@ namespace PasswordsStorage
                     if (!CheckPassword(LoginDlg.GetMasterPassword()))
                     {
                         MessageBox.Show("Incorrect Master Password", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        //Closing must not save the data under a wrong key
+                        DecryptedData = null;
                         LoginDlg.Dispose();
                         Close();
                         Application.Exit();
+                        return;
                     }
                     //Populate data grid
                     for (int i = 1; i < DecryptedData.Count; i++)
@@ -386,6 +392,14 @@ namespace PasswordsStorage
             TotalRecordCountToolStripStatusLabel.Text = "Records: " + PasswordsStorageDataGridView.Rows.Count;
             //Control enable on off
             ControlEnableOnOff();
+        }
+
+        private void PasswordsStorageTable_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            //Make a row current as DataGridView does on Windows
+            if (PasswordsStorageDataGridView.CurrentRow == null && PasswordsStorageDataGridView.Rows.Count > 0)
+                PasswordsStorageDataGridView.CurrentCell = PasswordsStorageDataGridView[0, 0];
+            PasswordsStorageDataGridView_RowsAdded(sender, null);
         }
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)

@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+
+namespace PasswordsStorage
+{
+    public partial class AboutForm : Form
+    {
+        public AboutForm()
+        {
+            InitializeComponent();
+            AboutLabel.Text = "Passwords Storage\nVersion " + Application.ProductVersion;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System.Windows.Forms;
+
+namespace PasswordsStorage
+{
+    public partial class NewMasterPasswordForm : Form
+    {
+        public NewMasterPasswordForm()
+        {
+            InitializeComponent();
+        }
+
+        public string GetMasterPass()
+        {
+            return MasterPasswordTextBox.Text;
+        }
+    }
+}
