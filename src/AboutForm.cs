@@ -7,7 +7,7 @@ namespace PasswordsStorage
         public AboutForm()
         {
             InitializeComponent();
-            AboutLabel.Text = "Passwords Storage\nVersion " + Application.ProductVersion;
+            AboutLabel.Text = "Passwords Storage\nVersion " + GetType().Assembly.GetName().Version;
         }
     }
 }
