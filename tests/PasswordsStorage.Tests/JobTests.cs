@@ -190,12 +190,13 @@ namespace PasswordsStorage.Tests
             Ui Ui = Saved(Record);
             Ui.Start(Ui.Fill(Master));
             ToolStripItem[] Controls = new[] { "EditCurrentRecordSubMenuItem", "DeleteCurrentRecordSubMenuItem", "ExportSubMenuItem", "EditToolStripBtn", "DeleteToolStripBtn" }.Select(Ui.Get<ToolStripItem>).ToArray();
-            Assert.Equal("Records: 1", Ui.Get<ToolStripItem>("TotalRecordCountToolStripStatusLabel").Text);
+            ToolStripItem Count = Ui.Get<ToolStripItem>("TotalRecordCountToolStripStatusLabel");
+            Assert.Equal("Records: 1", Count.Text);
             Assert.All(Controls, C => Assert.True(C.Enabled));
             Ui.Click("EditToolStripBtn", Ui.Fill("bob"));
-            Assert.Equal("Records: 1", Ui.Get<ToolStripItem>("TotalRecordCountToolStripStatusLabel").Text);
+            Assert.Equal("Records: 1", Count.Text);
             Ui.Click("DeleteToolStripBtn", Ui.Press(DialogResult.Yes));
-            Assert.Equal("Records: 0", Ui.Get<ToolStripItem>("TotalRecordCountToolStripStatusLabel").Text);
+            Assert.Equal("Records: 0", Count.Text);
             Assert.All(Controls, C => Assert.False(C.Enabled));
             Ui.Main.Close();
         }
