@@ -72,6 +72,7 @@ namespace PasswordsStorage
                         Application.Exit();
                         return;
                     }
+                    LoginDlg.Dispose();
                     //Populate data grid
                     for (int i = 1; i < DecryptedData.Count; i++)
                     {
@@ -203,6 +204,7 @@ namespace PasswordsStorage
             NewRow["Password"] = AddNewDlg.GetPassword();
             NewRow["URL"] = AddNewDlg.GetURL();
             NewRow["Comments"] = AddNewDlg.GetComment();
+            AddNewDlg.Dispose();
             PasswordsStorageTable.Rows.Add(NewRow);
         }
 
@@ -231,6 +233,7 @@ namespace PasswordsStorage
             PasswordsStorageDataGridView.CurrentRow.Cells["Password"].Value = EditDlg.GetPassword();
             PasswordsStorageDataGridView.CurrentRow.Cells["URL"].Value = EditDlg.GetURL();
             PasswordsStorageDataGridView.CurrentRow.Cells["Comments"].Value = EditDlg.GetComment();
+            EditDlg.Dispose();
             //Commit data
             PasswordsStorageTable.AcceptChanges();
         }
@@ -310,7 +313,8 @@ namespace PasswordsStorage
 
         private void PasswordsStorageDataGridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            EditCurrentRecord();
+            if (PasswordsStorageDataGridView.CurrentRow != null)
+                EditCurrentRecord();
         }
 
         private void ExportToolStripBtn_Click(object sender, EventArgs e)
@@ -335,6 +339,7 @@ namespace PasswordsStorage
             if (!CheckPassword(ChangePassDlg.GetOldMasterPass()))
             {
                 MessageBox.Show("Incorrect Old Master Password", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                ChangePassDlg.Dispose();
                 ChangeMasterPassword();
                 return;
             }
@@ -351,6 +356,7 @@ namespace PasswordsStorage
         {
             AboutForm Test = new AboutForm();
             Test.ShowDialog();
+            Test.Dispose();
         }
 
         private void ExpToolStripBtn_Click(object sender, EventArgs e)
@@ -370,10 +376,10 @@ namespace PasswordsStorage
                     for (int i = 0; i < PasswordsStorageTable.Rows.Count; i++)
                     {
                         DataRow Row = PasswordsStorageTable.Rows[i];
-                        Result += "\"" + Convert.ToString(Row["URL"]) + "\"" + SEPARATOR +
-                            "\"" + Convert.ToString(Row["Login"]) + "\"" + SEPARATOR +
-                            "\"" + Convert.ToString(Row["Password"]) + "\"" + SEPARATOR +
-                            "\"" + Convert.ToString(Row["Comments"]) + "\"\r\n";
+                        Result += "\"" + Convert.ToString(Row["URL"]).Replace("\"", "\"\"") + "\"" + SEPARATOR +
+                            "\"" + Convert.ToString(Row["Login"]).Replace("\"", "\"\"") + "\"" + SEPARATOR +
+                            "\"" + Convert.ToString(Row["Password"]).Replace("\"", "\"\"") + "\"" + SEPARATOR +
+                            "\"" + Convert.ToString(Row["Comments"]).Replace("\"", "\"\"") + "\"\r\n";
                     }
                     File.WriteAllText(PasswordsStorageSaveFileDialog.FileName, Result);
                     Cursor.Current = Cursors.Default;

@@ -118,6 +118,11 @@ namespace PasswordsStorage.Tests
             Ui.Start(Ui.Fill(Master));
             Assert.Equal(new object[] { "http://b", "bob", "pw2", "new" }, Rows(Ui)[0].ItemArray);
             Ui.Main.Close();
+            //A header's double-click on an empty grid has no row to edit
+            Ui = new Ui();
+            Ui.Start(Ui.Fill(Master));
+            Ui.Call("PasswordsStorageDataGridView_CellDoubleClick", null, new DataGridViewCellEventArgs(0, -1));
+            Ui.Main.Close();
         }
 
         [Fact]
@@ -161,7 +166,7 @@ namespace PasswordsStorage.Tests
         [Fact]
         public void ExportWritesCsvHeaderAndQuotedRecords()
         {
-            Ui Ui = Saved(Record);
+            Ui Ui = Saved("alice", "se\"cret", "http://a", "say \"hi\", ok");
             Ui.Start(Ui.Fill(Master));
             string Csv = Path.ChangeExtension(Ui.DataFile, "csv");
             SaveFileDialog Dialog = Ui.Get<SaveFileDialog>("PasswordsStorageSaveFileDialog");
@@ -170,7 +175,7 @@ namespace PasswordsStorage.Tests
                 ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Dialog)).Text = Csv;
                 ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Dialog)).PerformClick();
             });
-            Assert.Equal("URL,Login,Password,Comments\r\n\"http://a\",\"alice\",\"secret\",\"note\"\r\n", File.ReadAllText(Csv));
+            Assert.Equal("URL,Login,Password,Comments\r\n\"http://a\",\"alice\",\"se\"\"cret\",\"say \"\"hi\"\", ok\"\r\n", File.ReadAllText(Csv));
             Ui.Main.Close();
         }
 
