@@ -46,7 +46,7 @@ namespace PasswordsStorage
             this.AddNewToolStripBtn = new System.Windows.Forms.ToolStripButton();
             this.EditToolStripBtn = new System.Windows.Forms.ToolStripButton();
             this.DeleteToolStripBtn = new System.Windows.Forms.ToolStripButton();
-            this.ExportToolStripBtn = new System.Windows.Forms.ToolStripButton();
+            this.ChangeMasterPasswordToolStripBtn = new System.Windows.Forms.ToolStripButton();
             this.PasswordStorageStatusStrip = new System.Windows.Forms.StatusStrip();
             this.TotalRecordCountToolStripStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.panel1 = new System.Windows.Forms.Panel();
@@ -273,7 +273,7 @@ namespace PasswordsStorage
             this.AddNewToolStripBtn,
             this.EditToolStripBtn,
             this.DeleteToolStripBtn,
-            this.ExportToolStripBtn});
+            this.ChangeMasterPasswordToolStripBtn});
             this.MainToolStrip.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.MainToolStrip.Location = new System.Drawing.Point(0, 24);
             this.MainToolStrip.Name = "MainToolStrip";
@@ -324,17 +324,17 @@ namespace PasswordsStorage
             this.DeleteToolStripBtn.ToolTipText = "Delete current record...";
             this.DeleteToolStripBtn.Click += new System.EventHandler(this.DeleteToolStripBtn_Click);
             // 
-            // ExportToolStripBtn
+            // ChangeMasterPasswordToolStripBtn
             // 
-            this.ExportToolStripBtn.AutoSize = false;
-            this.ExportToolStripBtn.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.ExportToolStripBtn.Image = ((System.Drawing.Image)(resources.GetObject("ExportToolStripBtn.Image")));
-            this.ExportToolStripBtn.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.ExportToolStripBtn.Margin = new System.Windows.Forms.Padding(0, 1, 5, 2);
-            this.ExportToolStripBtn.Name = "ExportToolStripBtn";
-            this.ExportToolStripBtn.Size = new System.Drawing.Size(24, 24);
-            this.ExportToolStripBtn.ToolTipText = "Change Master Password...";
-            this.ExportToolStripBtn.Click += new System.EventHandler(this.ExportToolStripBtn_Click);
+            this.ChangeMasterPasswordToolStripBtn.AutoSize = false;
+            this.ChangeMasterPasswordToolStripBtn.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.ChangeMasterPasswordToolStripBtn.Image = ((System.Drawing.Image)(resources.GetObject("ChangeMasterPasswordToolStripBtn.Image")));
+            this.ChangeMasterPasswordToolStripBtn.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.ChangeMasterPasswordToolStripBtn.Margin = new System.Windows.Forms.Padding(0, 1, 5, 2);
+            this.ChangeMasterPasswordToolStripBtn.Name = "ChangeMasterPasswordToolStripBtn";
+            this.ChangeMasterPasswordToolStripBtn.Size = new System.Drawing.Size(24, 24);
+            this.ChangeMasterPasswordToolStripBtn.ToolTipText = "Change Master Password...";
+            this.ChangeMasterPasswordToolStripBtn.Click += new System.EventHandler(this.ChangeMasterPasswordToolStripBtn_Click);
             // 
             // PasswordStorageStatusStrip
             // 
@@ -412,7 +412,7 @@ namespace PasswordsStorage
         private System.Windows.Forms.ToolTip ButtonToolTip;
         private System.Windows.Forms.ToolStripMenuItem ChangeMasterPasswordSubMenuItem;
         private System.Windows.Forms.ToolStrip MainToolStrip;
-        private System.Windows.Forms.ToolStripButton ExportToolStripBtn;
+        private System.Windows.Forms.ToolStripButton ChangeMasterPasswordToolStripBtn;
         private System.Windows.Forms.ToolStripButton AddNewToolStripBtn;
         private System.Windows.Forms.ToolStripButton EditToolStripBtn;
         private System.Windows.Forms.ToolStripButton DeleteToolStripBtn;

@@ -317,7 +317,7 @@ namespace PasswordsStorage
                 EditCurrentRecord();
         }
 
-        private void ExportToolStripBtn_Click(object sender, EventArgs e)
+        private void ChangeMasterPasswordToolStripBtn_Click(object sender, EventArgs e)
         {
             ChangeMasterPassword();
         }

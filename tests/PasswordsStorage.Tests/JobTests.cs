@@ -153,7 +153,7 @@ namespace PasswordsStorage.Tests
         {
             Ui Ui = Saved(Record);
             Ui.Start(Ui.Fill(Master));
-            Ui.Click("ExportToolStripBtn", Ui.Fill("bad", "new"), Ui.Press(DialogResult.OK), Ui.Fill(Master, "new"));
+            Ui.Click("ChangeMasterPasswordToolStripBtn", Ui.Fill("bad", "new"), Ui.Press(DialogResult.OK), Ui.Fill(Master, "new"));
             Assert.Equal(new[] { "LoginForm", "ChangeMasterPasswordForm", "Incorrect Old Master Password", "ChangeMasterPasswordForm" }, Ui.Shown);
             Ui.Main.Close();
             Ui.Start(Ui.Fill(Master), Ui.Press(DialogResult.OK));
