@@ -254,15 +254,15 @@ namespace PasswordsStorage
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 //Get you hands on selected rows here
-                foreach (DataGridViewRow x in PasswordsStorageDataGridView.SelectedRows)
+                foreach (DataGridViewRow SelectedRow in PasswordsStorageDataGridView.SelectedRows)
                 {
                     //Get your DataRowView from the DataBinding...
-                    DataRowView y = (DataRowView)x.DataBoundItem;
+                    DataRowView RowView = (DataRowView)SelectedRow.DataBoundItem;
                     //Get your DataRow from the DataRowView Row property
-                    DataRow z = y.Row;
+                    DataRow Row = RowView.Row;
 
                     //Get to delete...
-                    PasswordsStorageTable.Rows.Remove(z);
+                    PasswordsStorageTable.Rows.Remove(Row);
                 }
             }
         }
@@ -354,9 +354,9 @@ namespace PasswordsStorage
 
         private void AboutMenuItem_Click(object sender, EventArgs e)
         {
-            AboutForm Test = new AboutForm();
-            Test.ShowDialog();
-            Test.Dispose();
+            AboutForm AboutDlg = new AboutForm();
+            AboutDlg.ShowDialog();
+            AboutDlg.Dispose();
         }
 
         private void ExpToolStripBtn_Click(object sender, EventArgs e)
