@@ -286,7 +286,6 @@ namespace PasswordsStorage
 
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            string tmp = string.Empty;
             if (DecryptedData != null)
             {
                 //First save masterkey hash
@@ -298,11 +297,10 @@ namespace PasswordsStorage
                 for (int i = 0; i < PasswordsStorageTable.Rows.Count; i++)
                 {
                     DataRow Row = PasswordsStorageTable.Rows[i];
-                    tmp = Convert.ToString(Row["Login"]) + Separators[0] +
+                    DecryptedData.Add(Convert.ToString(Row["Login"]) + Separators[0] +
                         Convert.ToString(Row["Password"]) + Separators[0] +
                         Convert.ToString(Row["URL"]) + Separators[0] +
-                        Convert.ToString(Row["Comments"]);
-                    DecryptedData.Add(tmp);
+                        Convert.ToString(Row["Comments"]));
                 }
                 //Encrypt data
                 EncryptedData = Crypto.EncryptData(DecryptedData, MasterKey);
